@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class Follower : MonoBehaviour {
+	public Follower () {
+		moveSpeed = 3;
+		rotationSpeed = 3;
+	}
+		
+	public void Awake () {
+		myTransform = transform;
+	}
+
+	public void Start ()
+	{
+		// Needs an active object tagged Finish when Start runs.
+		target = GameObject.FindWithTag("Finish").transform;
+	}
+		
+	public void Update () {
+		// At the default speed 3, moves 3 units per second regardless of distance.
+		myTransform.position += (target.position - myTransform.position).normalized * moveSpeed * Time.deltaTime;
+	}
+
+	public void Main () {
+	}
+}
