@@ -3,6 +3,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class Follow2 : MonoBehaviour {
+	public float moveSpeed, rotationSpeed;
+	Transform myTransform, target;
 	public Follow2 () {
 		moveSpeed = 10;
 		rotationSpeed = 3;

@@ -3,6 +3,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class Follower : MonoBehaviour {
+	public float moveSpeed, rotationSpeed;
+	Transform myTransform, target;
 	public Follower () {
 		moveSpeed = 3;
 		rotationSpeed = 3;
