@@ -1,7 +1,7 @@
 // Plays Unity's part: builds the scene, then calls Awake, Start and Update frame by frame.
 using UnityEngine;
-new GameObject { tag = "Finish" }.transform.position = new Vector3(0, 0, 30);
-new GameObject { tag = "Dead" }.transform.position = new Vector3(40, 0, 0);
+new GameObject { tag = "Finish" }.transform.position = new Vector3(0, 0, 4);
+new GameObject { tag = "Dead" }.transform.position = new Vector3(12, 0, 0);
 var follower = new Follower();
 var follow2 = new Follow2();
 follower.Awake(); follow2.Awake();

@@ -20,8 +20,8 @@ public partial class Follow2 : MonoBehaviour {
 		}
 		
 	public void Update () {
-		// At the default speed 10, moves 10 units per second regardless of distance.
-		myTransform.position += (target.position - myTransform.position).normalized * moveSpeed * Time.deltaTime;
+		// At the default speed 10, moves 10 units per second regardless of distance, stopping at the target.
+		myTransform.position = Vector3.MoveTowards(myTransform.position, target.position, moveSpeed * Time.deltaTime);
 	}
 
 	public void Main () {

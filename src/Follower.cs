@@ -21,8 +21,8 @@ public partial class Follower : MonoBehaviour {
 	}
 		
 	public void Update () {
-		// At the default speed 3, moves 3 units per second regardless of distance.
-		myTransform.position += (target.position - myTransform.position).normalized * moveSpeed * Time.deltaTime;
+		// At the default speed 3, moves 3 units per second regardless of distance, stopping at the target.
+		myTransform.position = Vector3.MoveTowards(myTransform.position, target.position, moveSpeed * Time.deltaTime);
 	}
 
 	public void Main () {

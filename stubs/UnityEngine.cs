@@ -21,5 +21,6 @@ public static class Time {
 public static class Vector3Extensions {
 	extension (Vector3 v) {
 		public Vector3 normalized => v == Vector3.Zero ? v : Vector3.Normalize(v);
+		public static Vector3 MoveTowards (Vector3 from, Vector3 to, float step) => Vector3.Distance(from, to) <= step ? to : from + (to - from).normalized * step;
 	}
 }
