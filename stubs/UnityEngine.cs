@@ -19,8 +19,7 @@ public static class Time {
 	public static float deltaTime;
 }
 public static class Vector3Extensions {
-	extension (Vector3 v) {
-		public Vector3 normalized => v == Vector3.Zero ? v : Vector3.Normalize(v);
-		public static Vector3 MoveTowards (Vector3 from, Vector3 to, float step) => Vector3.Distance(from, to) <= step ? to : from + (to - from).normalized * step;
+	extension (Vector3) {
+		public static Vector3 MoveTowards (Vector3 from, Vector3 to, float step) => Vector3.Distance(from, to) <= step ? to : from + Vector3.Normalize(to - from) * step;
 	}
 }
